@@ -32,8 +32,8 @@ namespace Digger.Modules.Core.Editor
     {
         public static (Type Type, OperationAttr Attr)[] Operations()
         {
-            return typeof(Host).Assembly.GetTypes().Select(t => (t, t.GetCustomAttribute<OperationAttr>()))
-                .Where(o => o.Item2 != null).OrderBy(o => o.Item2.Position).ToArray();
+            return typeof(Host).Assembly.GetTypes().Select(t => (t, Attr: t.GetCustomAttribute<OperationAttr>()))
+                .Where(o => o.Attr != null).OrderBy(o => o.Attr.Position).ToArray();
         }
 
         public static MethodInfo[] SceneHooks()
