@@ -1,5 +1,4 @@
-using System.Collections
-    .Generic;
+using System.Collections.Generic;
 using Digger.Modules.Core.Editor;
 using UnityEngine;
 using UnityEditor;
