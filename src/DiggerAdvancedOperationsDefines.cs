@@ -8,7 +8,7 @@ namespace Digger.Modules.AdvancedOperations.Sources.Editor
     /// InitializeOnLoad makes the editor run this class's static constructor after every script
     /// reload; PostProcessScene runs the hook below for each scene processed during a build.
     /// </summary>
-    [UnityEditor.InitializeOnLoad]
+    [InitializeOnLoad]
     public class DiggerAdvancedOperationsDefines
     {
         [PostProcessScene]
